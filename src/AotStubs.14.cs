@@ -5,7 +5,6 @@ using UnityEngine.Scripting;
 using Ludiq;
 namespace Ludiq.Generated.Aot
 {
-	[Preserve]
 	public partial class AotStubs
 	{
 		/// <summary>

@@ -5,8 +5,7 @@ namespace Ludiq.Generated.Aot
     /// code stripping. Nothing calls them directly, so without the attribute the linker would drop
     /// them and everything they reference.
     /// </summary>
-    [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each stub is named after a widget type and an operator, but the operator it reaches is

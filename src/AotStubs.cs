@@ -16,7 +16,7 @@ namespace Ludiq.Generated.Aot
     /// linker from stripping this class even though nothing calls it.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// The direct operator use keeps string equality; the invoker line makes the compiler

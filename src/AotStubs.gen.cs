@@ -12,8 +12,7 @@ namespace Ludiq.Generated.Aot
 	/// these methods. The [Preserve] on the class and on every method keeps the code stripper from
 	/// removing them. A stripped stub no longer keeps its operator or its invoker type alive.
 	/// </summary>
-	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Each name joins the declaring type path with underscores, then adds the CLR special name

@@ -1,0 +1,2 @@
+// Stand-in for Unity's TextMesh Pro package: src/ names only its namespace.
+namespace TMPro { }
