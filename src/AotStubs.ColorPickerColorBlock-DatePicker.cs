@@ -29,10 +29,10 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UIWidgets_ColorPickerHexBlock_op_Implicit()
 		{
-			UnityEngine.Object argo0 = (UIWidgets.ColorPickerHexBlock)null;
-			System.Boolean a0 = (System.Boolean)argo0;
+			UnityEngine.Object arg0 = (UIWidgets.ColorPickerHexBlock)null;
+			System.Boolean a0 = (System.Boolean)arg0;
 			var inv0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			inv0.Invoke(default(UIWidgets.ColorPickerHexBlock), argo0);
+			inv0.Invoke(default(UIWidgets.ColorPickerHexBlock), arg0);
 			inv0.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
@@ -58,10 +58,10 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UIWidgets_ColorPickerHexBlockBase_op_Implicit()
 		{
-			UnityEngine.Object argo0 = (UIWidgets.ColorPickerHexBlockBase)null;
-			System.Boolean a0 = (System.Boolean)argo0;
+			UnityEngine.Object arg0 = (UIWidgets.ColorPickerHexBlockBase)null;
+			System.Boolean a0 = (System.Boolean)arg0;
 			var inv0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			inv0.Invoke(default(UIWidgets.ColorPickerHexBlockBase), argo0);
+			inv0.Invoke(default(UIWidgets.ColorPickerHexBlockBase), arg0);
 			inv0.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
@@ -87,10 +87,10 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UIWidgets_ColorPickerHSVBlock_op_Implicit()
 		{
-			UnityEngine.Object argo0 = (UIWidgets.ColorPickerHSVBlock)null;
-			System.Boolean a0 = (System.Boolean)argo0;
+			UnityEngine.Object arg0 = (UIWidgets.ColorPickerHSVBlock)null;
+			System.Boolean a0 = (System.Boolean)arg0;
 			var inv0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			inv0.Invoke(default(UIWidgets.ColorPickerHSVBlock), argo0);
+			inv0.Invoke(default(UIWidgets.ColorPickerHSVBlock), arg0);
 			inv0.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
@@ -116,10 +116,10 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UIWidgets_ColorPickerHSVPalette_op_Implicit()
 		{
-			UnityEngine.Object argo0 = (UIWidgets.ColorPickerHSVPalette)null;
-			System.Boolean a0 = (System.Boolean)argo0;
+			UnityEngine.Object arg0 = (UIWidgets.ColorPickerHSVPalette)null;
+			System.Boolean a0 = (System.Boolean)arg0;
 			var inv0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			inv0.Invoke(default(UIWidgets.ColorPickerHSVPalette), argo0);
+			inv0.Invoke(default(UIWidgets.ColorPickerHSVPalette), arg0);
 			inv0.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
@@ -145,10 +145,10 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UIWidgets_ColorPickerImagePalette_op_Implicit()
 		{
-			UnityEngine.Object argo0 = (UIWidgets.ColorPickerImagePalette)null;
-			System.Boolean a0 = (System.Boolean)argo0;
+			UnityEngine.Object arg0 = (UIWidgets.ColorPickerImagePalette)null;
+			System.Boolean a0 = (System.Boolean)arg0;
 			var inv0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			inv0.Invoke(default(UIWidgets.ColorPickerImagePalette), argo0);
+			inv0.Invoke(default(UIWidgets.ColorPickerImagePalette), arg0);
 			inv0.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
@@ -174,10 +174,10 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UIWidgets_ColorPickerRange_op_Implicit()
 		{
-			UnityEngine.Object argo0 = (UIWidgets.ColorPickerRange)null;
-			System.Boolean a0 = (System.Boolean)argo0;
+			UnityEngine.Object arg0 = (UIWidgets.ColorPickerRange)null;
+			System.Boolean a0 = (System.Boolean)arg0;
 			var inv0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			inv0.Invoke(default(UIWidgets.ColorPickerRange), argo0);
+			inv0.Invoke(default(UIWidgets.ColorPickerRange), arg0);
 			inv0.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
@@ -203,10 +203,10 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UIWidgets_ColorPickerRangeHSV_op_Implicit()
 		{
-			UnityEngine.Object argo0 = (UIWidgets.ColorPickerRangeHSV)null;
-			System.Boolean a0 = (System.Boolean)argo0;
+			UnityEngine.Object arg0 = (UIWidgets.ColorPickerRangeHSV)null;
+			System.Boolean a0 = (System.Boolean)arg0;
 			var inv0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			inv0.Invoke(default(UIWidgets.ColorPickerRangeHSV), argo0);
+			inv0.Invoke(default(UIWidgets.ColorPickerRangeHSV), arg0);
 			inv0.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
@@ -232,10 +232,10 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UIWidgets_ColorPickerRGBBlock_op_Implicit()
 		{
-			UnityEngine.Object argo0 = (UIWidgets.ColorPickerRGBBlock)null;
-			System.Boolean a0 = (System.Boolean)argo0;
+			UnityEngine.Object arg0 = (UIWidgets.ColorPickerRGBBlock)null;
+			System.Boolean a0 = (System.Boolean)arg0;
 			var inv0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			inv0.Invoke(default(UIWidgets.ColorPickerRGBBlock), argo0);
+			inv0.Invoke(default(UIWidgets.ColorPickerRGBBlock), arg0);
 			inv0.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
@@ -261,10 +261,10 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UIWidgets_ColorPickerRGBPalette_op_Implicit()
 		{
-			UnityEngine.Object argo0 = (UIWidgets.ColorPickerRGBPalette)null;
-			System.Boolean a0 = (System.Boolean)argo0;
+			UnityEngine.Object arg0 = (UIWidgets.ColorPickerRGBPalette)null;
+			System.Boolean a0 = (System.Boolean)arg0;
 			var inv0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			inv0.Invoke(default(UIWidgets.ColorPickerRGBPalette), argo0);
+			inv0.Invoke(default(UIWidgets.ColorPickerRGBPalette), arg0);
 			inv0.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
@@ -290,10 +290,10 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UIWidgets_ColorsList_op_Implicit()
 		{
-			UnityEngine.Object argo0 = (UIWidgets.ColorsList)null;
-			System.Boolean a0 = (System.Boolean)argo0;
+			UnityEngine.Object arg0 = (UIWidgets.ColorsList)null;
+			System.Boolean a0 = (System.Boolean)arg0;
 			var inv0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			inv0.Invoke(default(UIWidgets.ColorsList), argo0);
+			inv0.Invoke(default(UIWidgets.ColorsList), arg0);
 			inv0.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
@@ -319,10 +319,10 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UIWidgets_Combobox_op_Implicit()
 		{
-			UnityEngine.Object argo0 = (UIWidgets.Combobox)null;
-			System.Boolean a0 = (System.Boolean)argo0;
+			UnityEngine.Object arg0 = (UIWidgets.Combobox)null;
+			System.Boolean a0 = (System.Boolean)arg0;
 			var inv0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			inv0.Invoke(default(UIWidgets.Combobox), argo0);
+			inv0.Invoke(default(UIWidgets.Combobox), arg0);
 			inv0.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
@@ -348,10 +348,10 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UIWidgets_ComboboxIcons_op_Implicit()
 		{
-			UnityEngine.Object argo0 = (UIWidgets.ComboboxIcons)null;
-			System.Boolean a0 = (System.Boolean)argo0;
+			UnityEngine.Object arg0 = (UIWidgets.ComboboxIcons)null;
+			System.Boolean a0 = (System.Boolean)arg0;
 			var inv0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			inv0.Invoke(default(UIWidgets.ComboboxIcons), argo0);
+			inv0.Invoke(default(UIWidgets.ComboboxIcons), arg0);
 			inv0.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
@@ -377,10 +377,10 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UIWidgets_ComboboxIconsItemComponent_op_Implicit()
 		{
-			UnityEngine.Object argo0 = (UIWidgets.ComboboxIconsItemComponent)null;
-			System.Boolean a0 = (System.Boolean)argo0;
+			UnityEngine.Object arg0 = (UIWidgets.ComboboxIconsItemComponent)null;
+			System.Boolean a0 = (System.Boolean)arg0;
 			var inv0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			inv0.Invoke(default(UIWidgets.ComboboxIconsItemComponent), argo0);
+			inv0.Invoke(default(UIWidgets.ComboboxIconsItemComponent), arg0);
 			inv0.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
@@ -406,10 +406,10 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UIWidgets_ComboboxInputField_op_Implicit()
 		{
-			UnityEngine.Object argo0 = (UIWidgets.ComboboxInputField)null;
-			System.Boolean a0 = (System.Boolean)argo0;
+			UnityEngine.Object arg0 = (UIWidgets.ComboboxInputField)null;
+			System.Boolean a0 = (System.Boolean)arg0;
 			var inv0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			inv0.Invoke(default(UIWidgets.ComboboxInputField), argo0);
+			inv0.Invoke(default(UIWidgets.ComboboxInputField), arg0);
 			inv0.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
@@ -435,10 +435,10 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UIWidgets_ComboboxString_op_Implicit()
 		{
-			UnityEngine.Object argo0 = (UIWidgets.ComboboxString)null;
-			System.Boolean a0 = (System.Boolean)argo0;
+			UnityEngine.Object arg0 = (UIWidgets.ComboboxString)null;
+			System.Boolean a0 = (System.Boolean)arg0;
 			var inv0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			inv0.Invoke(default(UIWidgets.ComboboxString), argo0);
+			inv0.Invoke(default(UIWidgets.ComboboxString), arg0);
 			inv0.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
@@ -464,10 +464,10 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UIWidgets_ConnectorBase_op_Implicit()
 		{
-			UnityEngine.Object argo0 = (UIWidgets.ConnectorBase)null;
-			System.Boolean a0 = (System.Boolean)argo0;
+			UnityEngine.Object arg0 = (UIWidgets.ConnectorBase)null;
+			System.Boolean a0 = (System.Boolean)arg0;
 			var inv0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			inv0.Invoke(default(UIWidgets.ConnectorBase), argo0);
+			inv0.Invoke(default(UIWidgets.ConnectorBase), arg0);
 			inv0.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
@@ -493,10 +493,10 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UIWidgets_DataBindTemplates_op_Implicit()
 		{
-			UnityEngine.Object argo0 = (UIWidgets.DataBindTemplates)null;
-			System.Boolean a0 = (System.Boolean)argo0;
+			UnityEngine.Object arg0 = (UIWidgets.DataBindTemplates)null;
+			System.Boolean a0 = (System.Boolean)arg0;
 			var inv0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			inv0.Invoke(default(UIWidgets.DataBindTemplates), argo0);
+			inv0.Invoke(default(UIWidgets.DataBindTemplates), arg0);
 			inv0.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
@@ -522,10 +522,10 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UIWidgets_DateBase_op_Implicit()
 		{
-			UnityEngine.Object argo0 = (UIWidgets.DateBase)null;
-			System.Boolean a0 = (System.Boolean)argo0;
+			UnityEngine.Object arg0 = (UIWidgets.DateBase)null;
+			System.Boolean a0 = (System.Boolean)arg0;
 			var inv0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			inv0.Invoke(default(UIWidgets.DateBase), argo0);
+			inv0.Invoke(default(UIWidgets.DateBase), arg0);
 			inv0.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
@@ -551,10 +551,10 @@ namespace Ludiq.Generated.Aot
 		[UnityEngine.Scripting.Preserve]
 		public static void UIWidgets_DatePicker_op_Implicit()
 		{
-			UnityEngine.Object argo0 = (UIWidgets.DatePicker)null;
-			System.Boolean a0 = (System.Boolean)argo0;
+			UnityEngine.Object arg0 = (UIWidgets.DatePicker)null;
+			System.Boolean a0 = (System.Boolean)arg0;
 			var inv0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			inv0.Invoke(default(UIWidgets.DatePicker), argo0);
+			inv0.Invoke(default(UIWidgets.DatePicker), arg0);
 			inv0.Invoke(null);
 		}
 	}

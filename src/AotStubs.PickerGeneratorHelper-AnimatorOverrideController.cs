@@ -25,12 +25,12 @@ namespace Ludiq.Generated.Aot
             // Both operands are null locals. Only their static type matters, because it decides
             // which operator overload the compiler binds to. Their values have no bearing on what
             // the build keeps.
-            UnityEngine.Object enumC = null;
+            UnityEngine.Object otherC = null;
             UnityEngine.Object unityC = null;
             // The result is discarded on purpose. The line makes the build reference
             // UnityEngine.Object.op_Inequality directly, so the linker keeps it for visual scripts
             // that later find it by reflection.
-            var ceq = enumC != unityC;
+            var result = otherC != unityC;
             // Naming the closed generic type StaticFunctionInvoker<UnityEngine.Object,
             // UnityEngine.Object, bool> in code makes the ahead-of-time compiler emit native code
             // for that instantiation. On platforms that cannot generate code at run time, a
@@ -38,7 +38,7 @@ namespace Ludiq.Generated.Aot
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // Calling Invoke with the full argument list brings this overload of the closed
             // invoker into the build, so the typed call path survives stripping.
-            invoker.Invoke(null, enumC, unityC);
+            invoker.Invoke(null, otherC, unityC);
             // The single-argument Invoke is a separate overload and needs its own reference here.
             // Without it, that overload could be stripped even though the overload above is kept.
             invoker.Invoke(null);
@@ -47,14 +47,14 @@ namespace Ludiq.Generated.Aot
         [Preserve]
         public static void UIWidgets_WidgetGeneration_SceneGeneratorHelper_op_Equality()
         {
-            UnityEngine.Object enumC = null;
+            UnityEngine.Object otherC = null;
             UnityEngine.Object unityC = null;
             // Equality is kept separately from inequality. C# requires the two to be declared as a
             // pair, but stripping keeps only what is referenced, so each operator needs its own
             // call.
-            var ceq = enumC == unityC;
+            var result = otherC == unityC;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, enumC, unityC);
+            invoker.Invoke(null, otherC, unityC);
             invoker.Invoke(null);
         }
         
@@ -77,22 +77,22 @@ namespace Ludiq.Generated.Aot
         [Preserve]
         public static void UIWidgets_WidgetGeneration_SceneGeneratorHelper_op_Inequality()
         {
-            UnityEngine.Object enumC = null;
+            UnityEngine.Object otherC = null;
             UnityEngine.Object unityC = null;
-            var ceq = enumC != unityC;
+            var result = otherC != unityC;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, enumC, unityC);
+            invoker.Invoke(null, otherC, unityC);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void UIWidgets_WidgetGeneration_TableGeneratorHelper_op_Equality()
         {
-            UnityEngine.Object enumC = null;
+            UnityEngine.Object otherC = null;
             UnityEngine.Object unityC = null;
-            var ceq = enumC == unityC;
+            var result = otherC == unityC;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, enumC, unityC);
+            invoker.Invoke(null, otherC, unityC);
             invoker.Invoke(null);
         }
         
@@ -109,22 +109,22 @@ namespace Ludiq.Generated.Aot
         [Preserve]
         public static void UIWidgets_WidgetGeneration_TableGeneratorHelper_op_Inequality()
         {
-            UnityEngine.Object enumC = null;
+            UnityEngine.Object otherC = null;
             UnityEngine.Object unityC = null;
-            var ceq = enumC != unityC;
+            var result = otherC != unityC;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, enumC, unityC);
+            invoker.Invoke(null, otherC, unityC);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void UIWidgets_WidgetGeneration_TreeGraphGeneratorHelper_op_Equality()
         {
-            UnityEngine.Object enumC = null;
+            UnityEngine.Object otherC = null;
             UnityEngine.Object unityC = null;
-            var ceq = enumC == unityC;
+            var result = otherC == unityC;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, enumC, unityC);
+            invoker.Invoke(null, otherC, unityC);
             invoker.Invoke(null);
         }
         
@@ -141,22 +141,22 @@ namespace Ludiq.Generated.Aot
         [Preserve]
         public static void UIWidgets_WidgetGeneration_TreeGraphGeneratorHelper_op_Inequality()
         {
-            UnityEngine.Object enumC = null;
+            UnityEngine.Object otherC = null;
             UnityEngine.Object unityC = null;
-            var ceq = enumC != unityC;
+            var result = otherC != unityC;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, enumC, unityC);
+            invoker.Invoke(null, otherC, unityC);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void UIWidgets_WidgetGeneration_TreeViewGeneratorHelper_op_Equality()
         {
-            UnityEngine.Object enumC = null;
+            UnityEngine.Object otherC = null;
             UnityEngine.Object unityC = null;
-            var ceq = enumC == unityC;
+            var result = otherC == unityC;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, enumC, unityC);
+            invoker.Invoke(null, otherC, unityC);
             invoker.Invoke(null);
         }
         
@@ -173,11 +173,11 @@ namespace Ludiq.Generated.Aot
         [Preserve]
         public static void UIWidgets_WidgetGeneration_TreeViewGeneratorHelper_op_Inequality()
         {
-            UnityEngine.Object enumC = null;
+            UnityEngine.Object otherC = null;
             UnityEngine.Object unityC = null;
-            var ceq = enumC != unityC;
+            var result = otherC != unityC;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, enumC, unityC);
+            invoker.Invoke(null, otherC, unityC);
             invoker.Invoke(null);
         }
         
@@ -190,13 +190,13 @@ namespace Ludiq.Generated.Aot
         [Preserve]
         public static void UnityEngine_AI_NavMeshAgent_op_Equality()
         {
-            UnityEngine.Object enumC = null;
+            UnityEngine.Object otherC = null;
             UnityEngine.Object unityC = null;
             // With both operands null, UnityEngine.Object's equality returns true. The outcome has
             // no effect on which members survive.
-            var ceq = enumC == unityC;
+            var result = otherC == unityC;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, enumC, unityC);
+            invoker.Invoke(null, otherC, unityC);
             invoker.Invoke(null);
         }
         
@@ -216,22 +216,22 @@ namespace Ludiq.Generated.Aot
         [Preserve]
         public static void UnityEngine_AI_NavMeshAgent_op_Inequality()
         {
-            UnityEngine.Object enumC = null;
+            UnityEngine.Object otherC = null;
             UnityEngine.Object unityC = null;
-            var ceq = enumC != unityC;
+            var result = otherC != unityC;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, enumC, unityC);
+            invoker.Invoke(null, otherC, unityC);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void UnityEngine_AI_NavMeshData_op_Equality()
         {
-            UnityEngine.Object enumC = null;
+            UnityEngine.Object otherC = null;
             UnityEngine.Object unityC = null;
-            var ceq = enumC == unityC;
+            var result = otherC == unityC;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, enumC, unityC);
+            invoker.Invoke(null, otherC, unityC);
             invoker.Invoke(null);
         }
         
@@ -248,22 +248,22 @@ namespace Ludiq.Generated.Aot
         [Preserve]
         public static void UnityEngine_AI_NavMeshData_op_Inequality()
         {
-            UnityEngine.Object enumC = null;
+            UnityEngine.Object otherC = null;
             UnityEngine.Object unityC = null;
-            var ceq = enumC != unityC;
+            var result = otherC != unityC;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, enumC, unityC);
+            invoker.Invoke(null, otherC, unityC);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void UnityEngine_AI_NavMeshObstacle_op_Equality()
         {
-            UnityEngine.Object enumC = null;
+            UnityEngine.Object otherC = null;
             UnityEngine.Object unityC = null;
-            var ceq = enumC == unityC;
+            var result = otherC == unityC;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, enumC, unityC);
+            invoker.Invoke(null, otherC, unityC);
             invoker.Invoke(null);
         }
         
@@ -280,22 +280,22 @@ namespace Ludiq.Generated.Aot
         [Preserve]
         public static void UnityEngine_AI_NavMeshObstacle_op_Inequality()
         {
-            UnityEngine.Object enumC = null;
+            UnityEngine.Object otherC = null;
             UnityEngine.Object unityC = null;
-            var ceq = enumC != unityC;
+            var result = otherC != unityC;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, enumC, unityC);
+            invoker.Invoke(null, otherC, unityC);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void UnityEngine_AI_OffMeshLink_op_Equality()
         {
-            UnityEngine.Object enumC = null;
+            UnityEngine.Object otherC = null;
             UnityEngine.Object unityC = null;
-            var ceq = enumC == unityC;
+            var result = otherC == unityC;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, enumC, unityC);
+            invoker.Invoke(null, otherC, unityC);
             invoker.Invoke(null);
         }
         
@@ -312,22 +312,22 @@ namespace Ludiq.Generated.Aot
         [Preserve]
         public static void UnityEngine_AI_OffMeshLink_op_Inequality()
         {
-            UnityEngine.Object enumC = null;
+            UnityEngine.Object otherC = null;
             UnityEngine.Object unityC = null;
-            var ceq = enumC != unityC;
+            var result = otherC != unityC;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, enumC, unityC);
+            invoker.Invoke(null, otherC, unityC);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void UnityEngine_AnchoredJoint2D_op_Equality()
         {
-            UnityEngine.Object enumC = null;
+            UnityEngine.Object otherC = null;
             UnityEngine.Object unityC = null;
-            var ceq = enumC == unityC;
+            var result = otherC == unityC;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, enumC, unityC);
+            invoker.Invoke(null, otherC, unityC);
             invoker.Invoke(null);
         }
         
@@ -344,22 +344,22 @@ namespace Ludiq.Generated.Aot
         [Preserve]
         public static void UnityEngine_AnchoredJoint2D_op_Inequality()
         {
-            UnityEngine.Object enumC = null;
+            UnityEngine.Object otherC = null;
             UnityEngine.Object unityC = null;
-            var ceq = enumC != unityC;
+            var result = otherC != unityC;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, enumC, unityC);
+            invoker.Invoke(null, otherC, unityC);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void UnityEngine_Animation_op_Equality()
         {
-            UnityEngine.Object enumC = null;
+            UnityEngine.Object otherC = null;
             UnityEngine.Object unityC = null;
-            var ceq = enumC == unityC;
+            var result = otherC == unityC;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, enumC, unityC);
+            invoker.Invoke(null, otherC, unityC);
             invoker.Invoke(null);
         }
         
@@ -376,22 +376,22 @@ namespace Ludiq.Generated.Aot
         [Preserve]
         public static void UnityEngine_Animation_op_Inequality()
         {
-            UnityEngine.Object enumC = null;
+            UnityEngine.Object otherC = null;
             UnityEngine.Object unityC = null;
-            var ceq = enumC != unityC;
+            var result = otherC != unityC;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, enumC, unityC);
+            invoker.Invoke(null, otherC, unityC);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void UnityEngine_AnimationClip_op_Equality()
         {
-            UnityEngine.Object enumC = null;
+            UnityEngine.Object otherC = null;
             UnityEngine.Object unityC = null;
-            var ceq = enumC == unityC;
+            var result = otherC == unityC;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, enumC, unityC);
+            invoker.Invoke(null, otherC, unityC);
             invoker.Invoke(null);
         }
         
@@ -408,11 +408,11 @@ namespace Ludiq.Generated.Aot
         [Preserve]
         public static void UnityEngine_AnimationClip_op_Inequality()
         {
-            UnityEngine.Object enumC = null;
+            UnityEngine.Object otherC = null;
             UnityEngine.Object unityC = null;
-            var ceq = enumC != unityC;
+            var result = otherC != unityC;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, enumC, unityC);
+            invoker.Invoke(null, otherC, unityC);
             invoker.Invoke(null);
         }
         
@@ -424,11 +424,11 @@ namespace Ludiq.Generated.Aot
         [Preserve]
         public static void UnityEngine_Animations_AimConstraint_op_Equality()
         {
-            UnityEngine.Object enumC = null;
+            UnityEngine.Object otherC = null;
             UnityEngine.Object unityC = null;
-            var ceq = enumC == unityC;
+            var result = otherC == unityC;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, enumC, unityC);
+            invoker.Invoke(null, otherC, unityC);
             invoker.Invoke(null);
         }
         
@@ -445,22 +445,22 @@ namespace Ludiq.Generated.Aot
         [Preserve]
         public static void UnityEngine_Animations_AimConstraint_op_Inequality()
         {
-            UnityEngine.Object enumC = null;
+            UnityEngine.Object otherC = null;
             UnityEngine.Object unityC = null;
-            var ceq = enumC != unityC;
+            var result = otherC != unityC;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, enumC, unityC);
+            invoker.Invoke(null, otherC, unityC);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void UnityEngine_Animations_LookAtConstraint_op_Equality()
         {
-            UnityEngine.Object enumC = null;
+            UnityEngine.Object otherC = null;
             UnityEngine.Object unityC = null;
-            var ceq = enumC == unityC;
+            var result = otherC == unityC;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, enumC, unityC);
+            invoker.Invoke(null, otherC, unityC);
             invoker.Invoke(null);
         }
         
@@ -477,22 +477,22 @@ namespace Ludiq.Generated.Aot
         [Preserve]
         public static void UnityEngine_Animations_LookAtConstraint_op_Inequality()
         {
-            UnityEngine.Object enumC = null;
+            UnityEngine.Object otherC = null;
             UnityEngine.Object unityC = null;
-            var ceq = enumC != unityC;
+            var result = otherC != unityC;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, enumC, unityC);
+            invoker.Invoke(null, otherC, unityC);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void UnityEngine_Animations_ParentConstraint_op_Equality()
         {
-            UnityEngine.Object enumC = null;
+            UnityEngine.Object otherC = null;
             UnityEngine.Object unityC = null;
-            var ceq = enumC == unityC;
+            var result = otherC == unityC;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, enumC, unityC);
+            invoker.Invoke(null, otherC, unityC);
             invoker.Invoke(null);
         }
         
@@ -509,22 +509,22 @@ namespace Ludiq.Generated.Aot
         [Preserve]
         public static void UnityEngine_Animations_ParentConstraint_op_Inequality()
         {
-            UnityEngine.Object enumC = null;
+            UnityEngine.Object otherC = null;
             UnityEngine.Object unityC = null;
-            var ceq = enumC != unityC;
+            var result = otherC != unityC;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, enumC, unityC);
+            invoker.Invoke(null, otherC, unityC);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void UnityEngine_Animations_PositionConstraint_op_Equality()
         {
-            UnityEngine.Object enumC = null;
+            UnityEngine.Object otherC = null;
             UnityEngine.Object unityC = null;
-            var ceq = enumC == unityC;
+            var result = otherC == unityC;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, enumC, unityC);
+            invoker.Invoke(null, otherC, unityC);
             invoker.Invoke(null);
         }
         
@@ -541,22 +541,22 @@ namespace Ludiq.Generated.Aot
         [Preserve]
         public static void UnityEngine_Animations_PositionConstraint_op_Inequality()
         {
-            UnityEngine.Object enumC = null;
+            UnityEngine.Object otherC = null;
             UnityEngine.Object unityC = null;
-            var ceq = enumC != unityC;
+            var result = otherC != unityC;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, enumC, unityC);
+            invoker.Invoke(null, otherC, unityC);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void UnityEngine_Animations_RotationConstraint_op_Equality()
         {
-            UnityEngine.Object enumC = null;
+            UnityEngine.Object otherC = null;
             UnityEngine.Object unityC = null;
-            var ceq = enumC == unityC;
+            var result = otherC == unityC;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, enumC, unityC);
+            invoker.Invoke(null, otherC, unityC);
             invoker.Invoke(null);
         }
         
@@ -573,22 +573,22 @@ namespace Ludiq.Generated.Aot
         [Preserve]
         public static void UnityEngine_Animations_RotationConstraint_op_Inequality()
         {
-            UnityEngine.Object enumC = null;
+            UnityEngine.Object otherC = null;
             UnityEngine.Object unityC = null;
-            var ceq = enumC != unityC;
+            var result = otherC != unityC;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, enumC, unityC);
+            invoker.Invoke(null, otherC, unityC);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void UnityEngine_Animations_ScaleConstraint_op_Equality()
         {
-            UnityEngine.Object enumC = null;
+            UnityEngine.Object otherC = null;
             UnityEngine.Object unityC = null;
-            var ceq = enumC == unityC;
+            var result = otherC == unityC;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, enumC, unityC);
+            invoker.Invoke(null, otherC, unityC);
             invoker.Invoke(null);
         }
         
@@ -605,22 +605,22 @@ namespace Ludiq.Generated.Aot
         [Preserve]
         public static void UnityEngine_Animations_ScaleConstraint_op_Inequality()
         {
-            UnityEngine.Object enumC = null;
+            UnityEngine.Object otherC = null;
             UnityEngine.Object unityC = null;
-            var ceq = enumC != unityC;
+            var result = otherC != unityC;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, enumC, unityC);
+            invoker.Invoke(null, otherC, unityC);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void UnityEngine_Animator_op_Equality()
         {
-            UnityEngine.Object enumC = null;
+            UnityEngine.Object otherC = null;
             UnityEngine.Object unityC = null;
-            var ceq = enumC == unityC;
+            var result = otherC == unityC;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, enumC, unityC);
+            invoker.Invoke(null, otherC, unityC);
             invoker.Invoke(null);
         }
         
@@ -637,22 +637,22 @@ namespace Ludiq.Generated.Aot
         [Preserve]
         public static void UnityEngine_Animator_op_Inequality()
         {
-            UnityEngine.Object enumC = null;
+            UnityEngine.Object otherC = null;
             UnityEngine.Object unityC = null;
-            var ceq = enumC != unityC;
+            var result = otherC != unityC;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, enumC, unityC);
+            invoker.Invoke(null, otherC, unityC);
             invoker.Invoke(null);
         }
         
         [Preserve]
         public static void UnityEngine_AnimatorOverrideController_op_Equality()
         {
-            UnityEngine.Object enumC = null;
+            UnityEngine.Object otherC = null;
             UnityEngine.Object unityC = null;
-            var ceq = enumC == unityC;
+            var result = otherC == unityC;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, enumC, unityC);
+            invoker.Invoke(null, otherC, unityC);
             invoker.Invoke(null);
         }
         

@@ -21,7 +21,7 @@ namespace Ludiq.Generated.Aot
         public static void UIWidgets_Examples_SampleProgressBar1_op_Inequality()
         {
             // UIWidgets.Examples.SampleProgressBar1
-            var typedGetter = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             // The operands are typed UnityEngine.Object, so the operator resolved is the one
             // declared on UnityEngine.Object. Null operands are enough, because the operand types
             // are what decide the references kept.
@@ -35,12 +35,12 @@ namespace Ludiq.Generated.Aot
                 // two-Object-argument invoke path is compiled for this closed type. Type arguments
                 // must stay in operator order: left operand, right operand, then the Boolean
                 // result.
-                typedGetter.Invoke(null, a, b);
+                invoker.Invoke(null, a, b);
             }
             // This call names the other Invoke overload, which takes only the target, so that
             // overload is compiled for the same closed type. Each call keeps a different path, so
             // both are needed.
-            typedGetter.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Equality stub. It has the same three steps as the inequality stub above: direct operator
@@ -50,15 +50,15 @@ namespace Ludiq.Generated.Aot
         public static void UIWidgets_Examples_SampleProgressBar2_op_Equality()
         {
             // UIWidgets.Examples.SampleProgressBar2
-            var typedGetter = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             {
                 // Two null operands compare equal here, so this yields true.
                 var preResult = a == b;
-                typedGetter.Invoke(null, a, b);
+                invoker.Invoke(null, a, b);
             }
-            typedGetter.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// The invoker's type arguments must agree with the typed Invoke call below: one Object
@@ -68,7 +68,7 @@ namespace Ludiq.Generated.Aot
         public static void UIWidgets_Examples_SampleProgressBar2_op_Implicit()
         {
             // UIWidgets.Examples.SampleProgressBar2
-            var typedGetter = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             // The truth test takes a single operand, so the invoker is closed over <Object,
             // Boolean>, with the result last.
             UnityEngine.Object a = null;
@@ -77,9 +77,9 @@ namespace Ludiq.Generated.Aot
                 // false for null and for a destroyed object. With a null here it yields false.
                 // This is the op_Implicit the method name refers to.
                 var preResult = (bool)a;
-                typedGetter.Invoke(null, a);
+                invoker.Invoke(null, a);
             }
-            typedGetter.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Keeps != and the two-operand invoker; null != null is false.
@@ -88,14 +88,14 @@ namespace Ludiq.Generated.Aot
         public static void UIWidgets_Examples_SampleProgressBar2_op_Inequality()
         {
             // UIWidgets.Examples.SampleProgressBar2
-            var typedGetter = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             {
                 var preResult = a != b;
-                typedGetter.Invoke(null, a, b);
+                invoker.Invoke(null, a, b);
             }
-            typedGetter.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Keeps == and the two-operand invoker; null == null is true.
@@ -104,14 +104,14 @@ namespace Ludiq.Generated.Aot
         public static void UIWidgets_Examples_SceneVersionNumber_op_Equality()
         {
             // UIWidgets.Examples.SceneVersionNumber
-            var typedGetter = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             {
                 var preResult = a == b;
-                typedGetter.Invoke(null, a, b);
+                invoker.Invoke(null, a, b);
             }
-            typedGetter.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Keeps the bool conversion and the one-operand invoker; a null Object tests false.
@@ -120,13 +120,13 @@ namespace Ludiq.Generated.Aot
         public static void UIWidgets_Examples_SceneVersionNumber_op_Implicit()
         {
             // UIWidgets.Examples.SceneVersionNumber
-            var typedGetter = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object a = null;
             {
                 var preResult = (bool)a;
-                typedGetter.Invoke(null, a);
+                invoker.Invoke(null, a);
             }
-            typedGetter.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Keeps != and the two-operand invoker; null != null is false.
@@ -135,14 +135,14 @@ namespace Ludiq.Generated.Aot
         public static void UIWidgets_Examples_SceneVersionNumber_op_Inequality()
         {
             // UIWidgets.Examples.SceneVersionNumber
-            var typedGetter = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             {
                 var preResult = a != b;
-                typedGetter.Invoke(null, a, b);
+                invoker.Invoke(null, a, b);
             }
-            typedGetter.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Keeps == and the two-operand invoker; null == null is true.
@@ -151,14 +151,14 @@ namespace Ludiq.Generated.Aot
         public static void UIWidgets_Examples_ScheduleView_op_Equality()
         {
             // UIWidgets.Examples.ScheduleView
-            var typedGetter = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             {
                 var preResult = a == b;
-                typedGetter.Invoke(null, a, b);
+                invoker.Invoke(null, a, b);
             }
-            typedGetter.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Keeps the bool conversion and the one-operand invoker; a null Object tests false.
@@ -167,13 +167,13 @@ namespace Ludiq.Generated.Aot
         public static void UIWidgets_Examples_ScheduleView_op_Implicit()
         {
             // UIWidgets.Examples.ScheduleView
-            var typedGetter = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object a = null;
             {
                 var preResult = (bool)a;
-                typedGetter.Invoke(null, a);
+                invoker.Invoke(null, a);
             }
-            typedGetter.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Keeps != and the two-operand invoker; null != null is false.
@@ -182,14 +182,14 @@ namespace Ludiq.Generated.Aot
         public static void UIWidgets_Examples_ScheduleView_op_Inequality()
         {
             // UIWidgets.Examples.ScheduleView
-            var typedGetter = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             {
                 var preResult = a != b;
-                typedGetter.Invoke(null, a, b);
+                invoker.Invoke(null, a, b);
             }
-            typedGetter.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Keeps == and the two-operand invoker; null == null is true.
@@ -198,14 +198,14 @@ namespace Ludiq.Generated.Aot
         public static void UIWidgets_Examples_ScrollbarMinSize_op_Equality()
         {
             // UIWidgets.Examples.ScrollbarMinSize
-            var typedGetter = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             {
                 var preResult = a == b;
-                typedGetter.Invoke(null, a, b);
+                invoker.Invoke(null, a, b);
             }
-            typedGetter.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Keeps the bool conversion and the one-operand invoker; a null Object tests false.
@@ -214,13 +214,13 @@ namespace Ludiq.Generated.Aot
         public static void UIWidgets_Examples_ScrollbarMinSize_op_Implicit()
         {
             // UIWidgets.Examples.ScrollbarMinSize
-            var typedGetter = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object a = null;
             {
                 var preResult = (bool)a;
-                typedGetter.Invoke(null, a);
+                invoker.Invoke(null, a);
             }
-            typedGetter.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Keeps != and the two-operand invoker; null != null is false.
@@ -229,14 +229,14 @@ namespace Ludiq.Generated.Aot
         public static void UIWidgets_Examples_ScrollbarMinSize_op_Inequality()
         {
             // UIWidgets.Examples.ScrollbarMinSize
-            var typedGetter = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             {
                 var preResult = a != b;
-                typedGetter.Invoke(null, a, b);
+                invoker.Invoke(null, a, b);
             }
-            typedGetter.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Keeps == and the two-operand invoker; null == null is true.
@@ -245,14 +245,14 @@ namespace Ludiq.Generated.Aot
         public static void UIWidgets_Examples_Shops_HarborListView_op_Equality()
         {
             // UIWidgets.Examples.Shops.HarborListView
-            var typedGetter = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             {
                 var preResult = a == b;
-                typedGetter.Invoke(null, a, b);
+                invoker.Invoke(null, a, b);
             }
-            typedGetter.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Keeps the bool conversion and the one-operand invoker; a null Object tests false.
@@ -261,13 +261,13 @@ namespace Ludiq.Generated.Aot
         public static void UIWidgets_Examples_Shops_HarborListView_op_Implicit()
         {
             // UIWidgets.Examples.Shops.HarborListView
-            var typedGetter = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object a = null;
             {
                 var preResult = (bool)a;
-                typedGetter.Invoke(null, a);
+                invoker.Invoke(null, a);
             }
-            typedGetter.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Keeps != and the two-operand invoker; null != null is false.
@@ -276,14 +276,14 @@ namespace Ludiq.Generated.Aot
         public static void UIWidgets_Examples_Shops_HarborListView_op_Inequality()
         {
             // UIWidgets.Examples.Shops.HarborListView
-            var typedGetter = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             {
                 var preResult = a != b;
-                typedGetter.Invoke(null, a, b);
+                invoker.Invoke(null, a, b);
             }
-            typedGetter.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Keeps == and the two-operand invoker; null == null is true.
@@ -292,14 +292,14 @@ namespace Ludiq.Generated.Aot
         public static void UIWidgets_Examples_Shops_HarborListViewComponent_op_Equality()
         {
             // UIWidgets.Examples.Shops.HarborListViewComponent
-            var typedGetter = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             {
                 var preResult = a == b;
-                typedGetter.Invoke(null, a, b);
+                invoker.Invoke(null, a, b);
             }
-            typedGetter.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Keeps the bool conversion and the one-operand invoker; a null Object tests false.
@@ -308,13 +308,13 @@ namespace Ludiq.Generated.Aot
         public static void UIWidgets_Examples_Shops_HarborListViewComponent_op_Implicit()
         {
             // UIWidgets.Examples.Shops.HarborListViewComponent
-            var typedGetter = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object a = null;
             {
                 var preResult = (bool)a;
-                typedGetter.Invoke(null, a);
+                invoker.Invoke(null, a);
             }
-            typedGetter.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Keeps != and the two-operand invoker; null != null is false.
@@ -323,14 +323,14 @@ namespace Ludiq.Generated.Aot
         public static void UIWidgets_Examples_Shops_HarborListViewComponent_op_Inequality()
         {
             // UIWidgets.Examples.Shops.HarborListViewComponent
-            var typedGetter = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             {
                 var preResult = a != b;
-                typedGetter.Invoke(null, a, b);
+                invoker.Invoke(null, a, b);
             }
-            typedGetter.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Keeps == and the two-operand invoker; null == null is true.
@@ -339,14 +339,14 @@ namespace Ludiq.Generated.Aot
         public static void UIWidgets_Examples_Shops_HarborShop_op_Equality()
         {
             // UIWidgets.Examples.Shops.HarborShop
-            var typedGetter = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             {
                 var preResult = a == b;
-                typedGetter.Invoke(null, a, b);
+                invoker.Invoke(null, a, b);
             }
-            typedGetter.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Keeps the bool conversion and the one-operand invoker; a null Object tests false.
@@ -355,13 +355,13 @@ namespace Ludiq.Generated.Aot
         public static void UIWidgets_Examples_Shops_HarborShop_op_Implicit()
         {
             // UIWidgets.Examples.Shops.HarborShop
-            var typedGetter = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object a = null;
             {
                 var preResult = (bool)a;
-                typedGetter.Invoke(null, a);
+                invoker.Invoke(null, a);
             }
-            typedGetter.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Keeps != and the two-operand invoker; null != null is false.
@@ -370,14 +370,14 @@ namespace Ludiq.Generated.Aot
         public static void UIWidgets_Examples_Shops_HarborShop_op_Inequality()
         {
             // UIWidgets.Examples.Shops.HarborShop
-            var typedGetter = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             {
                 var preResult = a != b;
-                typedGetter.Invoke(null, a, b);
+                invoker.Invoke(null, a, b);
             }
-            typedGetter.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Keeps == and the two-operand invoker; null == null is true.
@@ -386,14 +386,14 @@ namespace Ludiq.Generated.Aot
         public static void UIWidgets_Examples_Shops_JRPGShop_op_Equality()
         {
             // UIWidgets.Examples.Shops.JRPGShop
-            var typedGetter = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             {
                 var preResult = a == b;
-                typedGetter.Invoke(null, a, b);
+                invoker.Invoke(null, a, b);
             }
-            typedGetter.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Keeps the bool conversion and the one-operand invoker; a null Object tests false.
@@ -402,13 +402,13 @@ namespace Ludiq.Generated.Aot
         public static void UIWidgets_Examples_Shops_JRPGShop_op_Implicit()
         {
             // UIWidgets.Examples.Shops.JRPGShop
-            var typedGetter = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object a = null;
             {
                 var preResult = (bool)a;
-                typedGetter.Invoke(null, a);
+                invoker.Invoke(null, a);
             }
-            typedGetter.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Keeps != and the two-operand invoker; null != null is false.
@@ -417,14 +417,14 @@ namespace Ludiq.Generated.Aot
         public static void UIWidgets_Examples_Shops_JRPGShop_op_Inequality()
         {
             // UIWidgets.Examples.Shops.JRPGShop
-            var typedGetter = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             {
                 var preResult = a != b;
-                typedGetter.Invoke(null, a, b);
+                invoker.Invoke(null, a, b);
             }
-            typedGetter.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Keeps == and the two-operand invoker; null == null is true.
@@ -433,14 +433,14 @@ namespace Ludiq.Generated.Aot
         public static void UIWidgets_Examples_Shops_TestTrader_op_Equality()
         {
             // UIWidgets.Examples.Shops.TestTrader
-            var typedGetter = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             {
                 var preResult = a == b;
-                typedGetter.Invoke(null, a, b);
+                invoker.Invoke(null, a, b);
             }
-            typedGetter.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Keeps the bool conversion and the one-operand invoker; a null Object tests false.
@@ -449,13 +449,13 @@ namespace Ludiq.Generated.Aot
         public static void UIWidgets_Examples_Shops_TestTrader_op_Implicit()
         {
             // UIWidgets.Examples.Shops.TestTrader
-            var typedGetter = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object a = null;
             {
                 var preResult = (bool)a;
-                typedGetter.Invoke(null, a);
+                invoker.Invoke(null, a);
             }
-            typedGetter.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Keeps != and the two-operand invoker; null != null is false.
@@ -464,14 +464,14 @@ namespace Ludiq.Generated.Aot
         public static void UIWidgets_Examples_Shops_TestTrader_op_Inequality()
         {
             // UIWidgets.Examples.Shops.TestTrader
-            var typedGetter = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             {
                 var preResult = a != b;
-                typedGetter.Invoke(null, a, b);
+                invoker.Invoke(null, a, b);
             }
-            typedGetter.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Keeps == and the two-operand invoker; null == null is true.
@@ -480,14 +480,14 @@ namespace Ludiq.Generated.Aot
         public static void UIWidgets_Examples_Shops_TraderListView_op_Equality()
         {
             // UIWidgets.Examples.Shops.TraderListView
-            var typedGetter = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             {
                 var preResult = a == b;
-                typedGetter.Invoke(null, a, b);
+                invoker.Invoke(null, a, b);
             }
-            typedGetter.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Keeps the bool conversion and the one-operand invoker; a null Object tests false.
@@ -496,13 +496,13 @@ namespace Ludiq.Generated.Aot
         public static void UIWidgets_Examples_Shops_TraderListView_op_Implicit()
         {
             // UIWidgets.Examples.Shops.TraderListView
-            var typedGetter = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object a = null;
             {
                 var preResult = (bool)a;
-                typedGetter.Invoke(null, a);
+                invoker.Invoke(null, a);
             }
-            typedGetter.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Keeps != and the two-operand invoker; null != null is false.
@@ -511,14 +511,14 @@ namespace Ludiq.Generated.Aot
         public static void UIWidgets_Examples_Shops_TraderListView_op_Inequality()
         {
             // UIWidgets.Examples.Shops.TraderListView
-            var typedGetter = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             {
                 var preResult = a != b;
-                typedGetter.Invoke(null, a, b);
+                invoker.Invoke(null, a, b);
             }
-            typedGetter.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Keeps == and the two-operand invoker; null == null is true.
@@ -527,14 +527,14 @@ namespace Ludiq.Generated.Aot
         public static void UIWidgets_Examples_Shops_TraderListViewComponent_op_Equality()
         {
             // UIWidgets.Examples.Shops.TraderListViewComponent
-            var typedGetter = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             {
                 var preResult = a == b;
-                typedGetter.Invoke(null, a, b);
+                invoker.Invoke(null, a, b);
             }
-            typedGetter.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Keeps the bool conversion and the one-operand invoker; a null Object tests false.
@@ -543,13 +543,13 @@ namespace Ludiq.Generated.Aot
         public static void UIWidgets_Examples_Shops_TraderListViewComponent_op_Implicit()
         {
             // UIWidgets.Examples.Shops.TraderListViewComponent
-            var typedGetter = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object a = null;
             {
                 var preResult = (bool)a;
-                typedGetter.Invoke(null, a);
+                invoker.Invoke(null, a);
             }
-            typedGetter.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Keeps != and the two-operand invoker; null != null is false.
@@ -558,14 +558,14 @@ namespace Ludiq.Generated.Aot
         public static void UIWidgets_Examples_Shops_TraderListViewComponent_op_Inequality()
         {
             // UIWidgets.Examples.Shops.TraderListViewComponent
-            var typedGetter = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             {
                 var preResult = a != b;
-                typedGetter.Invoke(null, a, b);
+                invoker.Invoke(null, a, b);
             }
-            typedGetter.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Keeps == and the two-operand invoker; null == null is true.
@@ -574,14 +574,14 @@ namespace Ludiq.Generated.Aot
         public static void UIWidgets_Examples_Shops_TraderListViewDragSupport_op_Equality()
         {
             // UIWidgets.Examples.Shops.TraderListViewDragSupport
-            var typedGetter = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             {
                 var preResult = a == b;
-                typedGetter.Invoke(null, a, b);
+                invoker.Invoke(null, a, b);
             }
-            typedGetter.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Keeps the bool conversion and the one-operand invoker; a null Object tests false.
@@ -590,13 +590,13 @@ namespace Ludiq.Generated.Aot
         public static void UIWidgets_Examples_Shops_TraderListViewDragSupport_op_Implicit()
         {
             // UIWidgets.Examples.Shops.TraderListViewDragSupport
-            var typedGetter = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object a = null;
             {
                 var preResult = (bool)a;
-                typedGetter.Invoke(null, a);
+                invoker.Invoke(null, a);
             }
-            typedGetter.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Keeps != and the two-operand invoker; null != null is false.
@@ -605,14 +605,14 @@ namespace Ludiq.Generated.Aot
         public static void UIWidgets_Examples_Shops_TraderListViewDragSupport_op_Inequality()
         {
             // UIWidgets.Examples.Shops.TraderListViewDragSupport
-            var typedGetter = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             {
                 var preResult = a != b;
-                typedGetter.Invoke(null, a, b);
+                invoker.Invoke(null, a, b);
             }
-            typedGetter.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Keeps == and the two-operand invoker; null == null is true.
@@ -621,14 +621,14 @@ namespace Ludiq.Generated.Aot
         public static void UIWidgets_Examples_Shops_TraderTreeView_op_Equality()
         {
             // UIWidgets.Examples.Shops.TraderTreeView
-            var typedGetter = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             {
                 var preResult = a == b;
-                typedGetter.Invoke(null, a, b);
+                invoker.Invoke(null, a, b);
             }
-            typedGetter.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Keeps the bool conversion and the one-operand invoker; a null Object tests false.
@@ -637,13 +637,13 @@ namespace Ludiq.Generated.Aot
         public static void UIWidgets_Examples_Shops_TraderTreeView_op_Implicit()
         {
             // UIWidgets.Examples.Shops.TraderTreeView
-            var typedGetter = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object a = null;
             {
                 var preResult = (bool)a;
-                typedGetter.Invoke(null, a);
+                invoker.Invoke(null, a);
             }
-            typedGetter.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Keeps != and the two-operand invoker; null != null is false.
@@ -652,14 +652,14 @@ namespace Ludiq.Generated.Aot
         public static void UIWidgets_Examples_Shops_TraderTreeView_op_Inequality()
         {
             // UIWidgets.Examples.Shops.TraderTreeView
-            var typedGetter = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             {
                 var preResult = a != b;
-                typedGetter.Invoke(null, a, b);
+                invoker.Invoke(null, a, b);
             }
-            typedGetter.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Keeps == and the two-operand invoker; null == null is true.
@@ -668,14 +668,14 @@ namespace Ludiq.Generated.Aot
         public static void UIWidgets_Examples_Shops_TraderTreeViewComponent_op_Equality()
         {
             // UIWidgets.Examples.Shops.TraderTreeViewComponent
-            var typedGetter = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             {
                 var preResult = a == b;
-                typedGetter.Invoke(null, a, b);
+                invoker.Invoke(null, a, b);
             }
-            typedGetter.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Keeps the bool conversion and the one-operand invoker; a null Object tests false.
@@ -684,13 +684,13 @@ namespace Ludiq.Generated.Aot
         public static void UIWidgets_Examples_Shops_TraderTreeViewComponent_op_Implicit()
         {
             // UIWidgets.Examples.Shops.TraderTreeViewComponent
-            var typedGetter = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object a = null;
             {
                 var preResult = (bool)a;
-                typedGetter.Invoke(null, a);
+                invoker.Invoke(null, a);
             }
-            typedGetter.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Keeps != and the two-operand invoker; null != null is false.
@@ -699,14 +699,14 @@ namespace Ludiq.Generated.Aot
         public static void UIWidgets_Examples_Shops_TraderTreeViewComponent_op_Inequality()
         {
             // UIWidgets.Examples.Shops.TraderTreeViewComponent
-            var typedGetter = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             {
                 var preResult = a != b;
-                typedGetter.Invoke(null, a, b);
+                invoker.Invoke(null, a, b);
             }
-            typedGetter.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Keeps == and the two-operand invoker; null == null is true.
@@ -715,14 +715,14 @@ namespace Ludiq.Generated.Aot
         public static void UIWidgets_Examples_Shops_TraderTreeViewNodeDragSupport_op_Equality()
         {
             // UIWidgets.Examples.Shops.TraderTreeViewNodeDragSupport
-            var typedGetter = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             {
                 var preResult = a == b;
-                typedGetter.Invoke(null, a, b);
+                invoker.Invoke(null, a, b);
             }
-            typedGetter.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Keeps the bool conversion and the one-operand invoker; a null Object tests false.
@@ -731,13 +731,13 @@ namespace Ludiq.Generated.Aot
         public static void UIWidgets_Examples_Shops_TraderTreeViewNodeDragSupport_op_Implicit()
         {
             // UIWidgets.Examples.Shops.TraderTreeViewNodeDragSupport
-            var typedGetter = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object a = null;
             {
                 var preResult = (bool)a;
-                typedGetter.Invoke(null, a);
+                invoker.Invoke(null, a);
             }
-            typedGetter.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Keeps != and the two-operand invoker; null != null is false.
@@ -746,14 +746,14 @@ namespace Ludiq.Generated.Aot
         public static void UIWidgets_Examples_Shops_TraderTreeViewNodeDragSupport_op_Inequality()
         {
             // UIWidgets.Examples.Shops.TraderTreeViewNodeDragSupport
-            var typedGetter = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             {
                 var preResult = a != b;
-                typedGetter.Invoke(null, a, b);
+                invoker.Invoke(null, a, b);
             }
-            typedGetter.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Keeps == and the two-operand invoker; null == null is true.
@@ -762,14 +762,14 @@ namespace Ludiq.Generated.Aot
         public static void UIWidgets_Examples_Shops_TraderTreeViewNodeDropSupport_op_Equality()
         {
             // UIWidgets.Examples.Shops.TraderTreeViewNodeDropSupport
-            var typedGetter = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             {
                 var preResult = a == b;
-                typedGetter.Invoke(null, a, b);
+                invoker.Invoke(null, a, b);
             }
-            typedGetter.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Keeps the bool conversion and the one-operand invoker; a null Object tests false.
@@ -778,13 +778,13 @@ namespace Ludiq.Generated.Aot
         public static void UIWidgets_Examples_Shops_TraderTreeViewNodeDropSupport_op_Implicit()
         {
             // UIWidgets.Examples.Shops.TraderTreeViewNodeDropSupport
-            var typedGetter = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object a = null;
             {
                 var preResult = (bool)a;
-                typedGetter.Invoke(null, a);
+                invoker.Invoke(null, a);
             }
-            typedGetter.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Keeps != and the two-operand invoker; null != null is false.
@@ -793,14 +793,14 @@ namespace Ludiq.Generated.Aot
         public static void UIWidgets_Examples_Shops_TraderTreeViewNodeDropSupport_op_Inequality()
         {
             // UIWidgets.Examples.Shops.TraderTreeViewNodeDropSupport
-            var typedGetter = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             {
                 var preResult = a != b;
-                typedGetter.Invoke(null, a, b);
+                invoker.Invoke(null, a, b);
             }
-            typedGetter.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Keeps == and the two-operand invoker; null == null is true.
@@ -809,14 +809,14 @@ namespace Ludiq.Generated.Aot
         public static void UIWidgets_Examples_SimpleTable_op_Equality()
         {
             // UIWidgets.Examples.SimpleTable
-            var typedGetter = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             {
                 var preResult = a == b;
-                typedGetter.Invoke(null, a, b);
+                invoker.Invoke(null, a, b);
             }
-            typedGetter.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Keeps the bool conversion and the one-operand invoker; a null Object tests false.
@@ -825,13 +825,13 @@ namespace Ludiq.Generated.Aot
         public static void UIWidgets_Examples_SimpleTable_op_Implicit()
         {
             // UIWidgets.Examples.SimpleTable
-            var typedGetter = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object a = null;
             {
                 var preResult = (bool)a;
-                typedGetter.Invoke(null, a);
+                invoker.Invoke(null, a);
             }
-            typedGetter.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Keeps != and the two-operand invoker; null != null is false.
@@ -840,14 +840,14 @@ namespace Ludiq.Generated.Aot
         public static void UIWidgets_Examples_SimpleTable_op_Inequality()
         {
             // UIWidgets.Examples.SimpleTable
-            var typedGetter = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             {
                 var preResult = a != b;
-                typedGetter.Invoke(null, a, b);
+                invoker.Invoke(null, a, b);
             }
-            typedGetter.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Keeps == and the two-operand invoker; null == null is true.
@@ -856,14 +856,14 @@ namespace Ludiq.Generated.Aot
         public static void UIWidgets_Examples_SimpleTableComponent_op_Equality()
         {
             // UIWidgets.Examples.SimpleTableComponent
-            var typedGetter = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             {
                 var preResult = a == b;
-                typedGetter.Invoke(null, a, b);
+                invoker.Invoke(null, a, b);
             }
-            typedGetter.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Keeps the bool conversion and the one-operand invoker; a null Object tests false.
@@ -872,13 +872,13 @@ namespace Ludiq.Generated.Aot
         public static void UIWidgets_Examples_SimpleTableComponent_op_Implicit()
         {
             // UIWidgets.Examples.SimpleTableComponent
-            var typedGetter = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object a = null;
             {
                 var preResult = (bool)a;
-                typedGetter.Invoke(null, a);
+                invoker.Invoke(null, a);
             }
-            typedGetter.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Keeps != and the two-operand invoker; null != null is false.
@@ -887,14 +887,14 @@ namespace Ludiq.Generated.Aot
         public static void UIWidgets_Examples_SimpleTableComponent_op_Inequality()
         {
             // UIWidgets.Examples.SimpleTableComponent
-            var typedGetter = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             {
                 var preResult = a != b;
-                typedGetter.Invoke(null, a, b);
+                invoker.Invoke(null, a, b);
             }
-            typedGetter.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Keeps == and the two-operand invoker; null == null is true.
@@ -903,14 +903,14 @@ namespace Ludiq.Generated.Aot
         public static void UIWidgets_Examples_SimpleTableTest_op_Equality()
         {
             // UIWidgets.Examples.SimpleTableTest
-            var typedGetter = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             {
                 var preResult = a == b;
-                typedGetter.Invoke(null, a, b);
+                invoker.Invoke(null, a, b);
             }
-            typedGetter.Invoke(null);
+            invoker.Invoke(null);
         }
     }
 }

@@ -29,12 +29,12 @@ namespace Ludiq.Generated.Aot
 			// instantiation that no compiled code references is not available there. If these type
 			// arguments change, a different instantiation is referenced, and the one scripts ask
 			// for is no longer kept.
-			var unused0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			// Both Invoke overloads are referenced, the one taking the argument list and the one
 			// taking none, so each has compiled code for this type combination. The target is null
 			// because a static operator has no instance.
-			unused0.Invoke(null, arg0, arg1);
-			unused0.Invoke(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -51,9 +51,9 @@ namespace Ludiq.Generated.Aot
 			// The engine's equality treats a destroyed object as equal to null, and two nulls
 			// compare equal, so here ret is true.
 			bool ret = arg0 == arg1;
-			var unused0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			unused0.Invoke(null, arg0, arg1);
-			unused0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -69,9 +69,9 @@ namespace Ludiq.Generated.Aot
 			bool ret = (bool)(arg0);
 			// There is one object parameter here, so the invoker takes two type arguments instead
 			// of three. Its Invoke calls must pass one argument or none to match.
-			var unused0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			unused0.Invoke(null, arg0);
-			unused0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -85,9 +85,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret = arg0 != arg1;
-			var unused0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			unused0.Invoke(null, arg0, arg1);
-			unused0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -101,9 +101,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret = arg0 == arg1;
-			var unused0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			unused0.Invoke(null, arg0, arg1);
-			unused0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -111,9 +111,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			bool ret = (bool)(arg0);
-			var unused0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			unused0.Invoke(null, arg0);
-			unused0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -122,9 +122,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret = arg0 != arg1;
-			var unused0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			unused0.Invoke(null, arg0, arg1);
-			unused0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -133,9 +133,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret = arg0 == arg1;
-			var unused0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			unused0.Invoke(null, arg0, arg1);
-			unused0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -143,9 +143,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			bool ret = (bool)(arg0);
-			var unused0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			unused0.Invoke(null, arg0);
-			unused0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -154,9 +154,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret = arg0 != arg1;
-			var unused0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			unused0.Invoke(null, arg0, arg1);
-			unused0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -165,9 +165,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret = arg0 == arg1;
-			var unused0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			unused0.Invoke(null, arg0, arg1);
-			unused0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -175,9 +175,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			bool ret = (bool)(arg0);
-			var unused0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			unused0.Invoke(null, arg0);
-			unused0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -186,9 +186,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret = arg0 != arg1;
-			var unused0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			unused0.Invoke(null, arg0, arg1);
-			unused0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -197,9 +197,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret = arg0 == arg1;
-			var unused0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			unused0.Invoke(null, arg0, arg1);
-			unused0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -207,9 +207,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			bool ret = (bool)(arg0);
-			var unused0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			unused0.Invoke(null, arg0);
-			unused0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -218,9 +218,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret = arg0 != arg1;
-			var unused0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			unused0.Invoke(null, arg0, arg1);
-			unused0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -229,9 +229,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret = arg0 == arg1;
-			var unused0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			unused0.Invoke(null, arg0, arg1);
-			unused0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -239,9 +239,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			bool ret = (bool)(arg0);
-			var unused0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			unused0.Invoke(null, arg0);
-			unused0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -250,9 +250,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret = arg0 != arg1;
-			var unused0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			unused0.Invoke(null, arg0, arg1);
-			unused0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -261,9 +261,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret = arg0 == arg1;
-			var unused0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			unused0.Invoke(null, arg0, arg1);
-			unused0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -271,9 +271,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			bool ret = (bool)(arg0);
-			var unused0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			unused0.Invoke(null, arg0);
-			unused0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -282,9 +282,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret = arg0 != arg1;
-			var unused0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			unused0.Invoke(null, arg0, arg1);
-			unused0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -293,9 +293,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret = arg0 == arg1;
-			var unused0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			unused0.Invoke(null, arg0, arg1);
-			unused0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -303,9 +303,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			bool ret = (bool)(arg0);
-			var unused0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			unused0.Invoke(null, arg0);
-			unused0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -314,9 +314,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret = arg0 != arg1;
-			var unused0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			unused0.Invoke(null, arg0, arg1);
-			unused0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -329,9 +329,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret = arg0 == arg1;
-			var unused0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			unused0.Invoke(null, arg0, arg1);
-			unused0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -343,9 +343,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			bool ret = (bool)(arg0);
-			var unused0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			unused0.Invoke(null, arg0);
-			unused0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -354,9 +354,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret = arg0 != arg1;
-			var unused0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			unused0.Invoke(null, arg0, arg1);
-			unused0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -365,9 +365,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret = arg0 == arg1;
-			var unused0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			unused0.Invoke(null, arg0, arg1);
-			unused0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -375,9 +375,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			bool ret = (bool)(arg0);
-			var unused0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			unused0.Invoke(null, arg0);
-			unused0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -386,9 +386,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret = arg0 != arg1;
-			var unused0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			unused0.Invoke(null, arg0, arg1);
-			unused0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -397,9 +397,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret = arg0 == arg1;
-			var unused0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			unused0.Invoke(null, arg0, arg1);
-			unused0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -407,9 +407,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			bool ret = (bool)(arg0);
-			var unused0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			unused0.Invoke(null, arg0);
-			unused0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -418,9 +418,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret = arg0 != arg1;
-			var unused0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			unused0.Invoke(null, arg0, arg1);
-			unused0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -429,9 +429,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret = arg0 == arg1;
-			var unused0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			unused0.Invoke(null, arg0, arg1);
-			unused0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -439,9 +439,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			bool ret = (bool)(arg0);
-			var unused0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			unused0.Invoke(null, arg0);
-			unused0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -450,9 +450,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret = arg0 != arg1;
-			var unused0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			unused0.Invoke(null, arg0, arg1);
-			unused0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -461,9 +461,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret = arg0 == arg1;
-			var unused0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			unused0.Invoke(null, arg0, arg1);
-			unused0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -471,9 +471,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			bool ret = (bool)(arg0);
-			var unused0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			unused0.Invoke(null, arg0);
-			unused0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -482,9 +482,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret = arg0 != arg1;
-			var unused0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			unused0.Invoke(null, arg0, arg1);
-			unused0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -493,9 +493,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret = arg0 == arg1;
-			var unused0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			unused0.Invoke(null, arg0, arg1);
-			unused0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -503,9 +503,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			bool ret = (bool)(arg0);
-			var unused0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			unused0.Invoke(null, arg0);
-			unused0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -514,9 +514,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret = arg0 != arg1;
-			var unused0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			unused0.Invoke(null, arg0, arg1);
-			unused0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -525,9 +525,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret = arg0 == arg1;
-			var unused0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			unused0.Invoke(null, arg0, arg1);
-			unused0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -535,9 +535,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			bool ret = (bool)(arg0);
-			var unused0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			unused0.Invoke(null, arg0);
-			unused0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -546,9 +546,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret = arg0 != arg1;
-			var unused0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			unused0.Invoke(null, arg0, arg1);
-			unused0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -557,9 +557,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret = arg0 == arg1;
-			var unused0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			unused0.Invoke(null, arg0, arg1);
-			unused0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -567,9 +567,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			bool ret = (bool)(arg0);
-			var unused0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			unused0.Invoke(null, arg0);
-			unused0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -578,9 +578,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret = arg0 != arg1;
-			var unused0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			unused0.Invoke(null, arg0, arg1);
-			unused0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -589,9 +589,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret = arg0 == arg1;
-			var unused0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			unused0.Invoke(null, arg0, arg1);
-			unused0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -599,9 +599,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			bool ret = (bool)(arg0);
-			var unused0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			unused0.Invoke(null, arg0);
-			unused0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -610,9 +610,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret = arg0 != arg1;
-			var unused0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			unused0.Invoke(null, arg0, arg1);
-			unused0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -621,9 +621,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret = arg0 == arg1;
-			var unused0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			unused0.Invoke(null, arg0, arg1);
-			unused0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -631,9 +631,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			bool ret = (bool)(arg0);
-			var unused0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			unused0.Invoke(null, arg0);
-			unused0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -642,9 +642,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret = arg0 != arg1;
-			var unused0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			unused0.Invoke(null, arg0, arg1);
-			unused0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -653,9 +653,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			bool ret = arg0 == arg1;
-			var unused0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			unused0.Invoke(null, arg0, arg1);
-			unused0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0, arg1);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -663,9 +663,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			bool ret = (bool)(arg0);
-			var unused0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			unused0.Invoke(null, arg0);
-			unused0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, arg0);
+			invoker.Invoke(null);
 		}
 	}
 }
